@@ -4,7 +4,6 @@ using Microsoft.Win32;
 using MelveBex.Charting;
 using MelveBex.Mvvm;
 using System.Text;
-using StringBuilder=System.Text.StringBuilder;
 
 namespace MelveBex.QWRatings.ViewModel
 {
